@@ -1,0 +1,9 @@
+using UnityEngine;
+public class MainScript : MonoBehaviour
+{
+    private int rewards;
+    public void Reward()
+    {
+        print("rewards: " + ++rewards);
+    }
+}
